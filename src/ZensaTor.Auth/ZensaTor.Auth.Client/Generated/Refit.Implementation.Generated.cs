@@ -21,6 +21,7 @@ static class Generated
     [global::System.Runtime.CompilerServices.ModuleInitializer]
     [global::System.Diagnostics.CodeAnalysis.DynamicDependency(global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.All, typeof(Generated))]
     public static void Initialize() {
+        global::Refit.RestService.RegisterGeneratedFactory<global::ZensaTor.Auth.Client.IAuthApi>((client, requestBuilder) => new ZensaTorAuthClientIAuthApi(client, requestBuilder));
     }
 
     /// <inheritdoc cref="global::ZensaTor.Auth.Client.IAuthApi" />

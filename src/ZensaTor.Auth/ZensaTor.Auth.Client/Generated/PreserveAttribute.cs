@@ -1,0 +1,5 @@
+namespace ZensaTor.Auth.ClientRefitInternalGenerated;
+
+internal sealed class PreserveAttribute : Attribute
+{
+}

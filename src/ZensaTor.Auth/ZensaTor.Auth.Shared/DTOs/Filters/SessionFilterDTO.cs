@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Filters;
+
+public class SessionFilterDTO
+{
+    public long? UserId { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Includes;
+
+public class SessionIncludeOptionsDTO
+{
+    public bool IncludeUser { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Role;
+
+public class RoleCreationDTO
+{
+    public string Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Role;
+
+public class RoleIncludeOptionsDTO
+{
+    public bool IncludeUsers { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Session;
+
+public class AppleLoginDTO
+{
+    public string IdentityToken { get; set; }
+}

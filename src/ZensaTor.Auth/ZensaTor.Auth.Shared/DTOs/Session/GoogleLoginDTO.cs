@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Session;
+
+public class GoogleLoginDTO
+{
+    public string IdToken { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Session;
+
+public class GuestLoginDTO
+{
+    public string DeviceId { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.Session;
+
+public class RefreshTokenDTO
+{
+    public string RefreshToken { get; set; }
+}

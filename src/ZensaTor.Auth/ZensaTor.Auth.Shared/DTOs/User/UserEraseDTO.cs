@@ -1,0 +1,6 @@
+namespace ZensaTor.Auth.Shared.DTOs.User;
+
+public class UserEraseDTO
+{
+    public string Password { get; set; }
+}
